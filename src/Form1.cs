@@ -513,8 +513,8 @@ namespace TeldaTix
                     DGV.PerformLayout();
                     try{
                         // Adds the folder of each new file as a copy target. A path without a
-                        // backslash throws here, and the exception is swallowed.
-                        File = File.Substring( 0,File.LastIndexOf("\\") );
+                        // folder separator throws here, and the exception is swallowed.
+                        File = File.Substring( 0,File.LastIndexOf(Path.DirectorySeparatorChar) );
                         if (OutputDirectoryComboBox.FindStringExact(File )== -1)
                         {
                             OutputDirectoryComboBox.Items.Add(File);     
@@ -551,11 +551,167 @@ namespace TeldaTix
 
         //--------------------------------------------------------------------------
 
+        private Image Thumbnail(string File, bool NurText)
+        {
+            Bitmap TN;
+
+            // "nur Text": a white square with the file name only. The file is not opened.
+            if (NurText == true)
+            {
+                TN = new Bitmap(Thumbsize, Thumbsize);
+                using (Graphics g = Graphics.FromImage(TN))
+                {
+                    g.Clear(Color.White);
+                    g.DrawString(Path.GetFileName(File), Fo, Brushes.Black, new RectangleF(0, 0, Thumbsize, Thumbsize));
+                }
+                return TN;
+            }
+
+            // The picture is scaled to fit Thumbsize x Thumbsize with its aspect ratio kept. The
+            // file is closed again at once, because it may be renamed later. A file that is no
+            // picture throws here, and the callers skip it.
+            using (FileStream fs = new FileStream(File, FileMode.Open, FileAccess.Read))
+            using (Image img = Image.FromStream(fs))
+            {
+                float scale = Math.Min((float)Thumbsize / img.Width, (float)Thumbsize / img.Height);
+                TN = new Bitmap(img, Math.Max(1, (int)(img.Width * scale)), Math.Max(1, (int)(img.Height * scale)));
+            }
+            return TN;
+        }
+
+        //--------------------------------------------------------------------------
+
         private void DGV_DragEnter(object sender, DragEventArgs e)
         {
             e.Effect = DragDropEffects.All;
         }
         
+        //--------------------------------------------------------------------------
+
+        private void DGV_DragOver(object sender, DragEventArgs e)
+        {
+            if (DGV_is_source == true)
+            { e.Effect = DragDropEffects.Move; }
+            else
+            { e.Effect = DragDropEffects.Copy; }
+        }
+
+        //--------------------------------------------------------------------------
+
+        private void DGV_DragDrop(object sender, DragEventArgs e)
+        {
+            if (e.Data.GetDataPresent(DataFormats.FileDrop) == false)
+            {
+                DGV_is_source = false;
+                return;
+            }
+            string[] dateien = (string[])e.Data.GetData(DataFormats.FileDrop);
+
+            // Files dragged within the grid leave their old cells first, so they can go in again
+            // at the drop cell.
+            if (DGV_is_source == true)
+            {
+                for (int r = 0; r < DGV.RowCount; r++)
+                {
+                    for (int c = 0; c < DGV.ColumnCount; c++)
+                    {
+                        if (Array.IndexOf(dateien, DGV.Rows[r].Cells[c].ToolTipText) >= 0)
+                        {
+                            DGV.Rows[r].Cells[c].Value = DefaultBitmap;
+                            DGV.Rows[r].Cells[c].ToolTipText = "";
+                        }
+                    }
+                }
+            }
+            DGV_is_source = false;
+
+            Point p = DGV.PointToClient(new Point(e.X, e.Y));
+            DataGridView.HitTestInfo hit = DGV.HitTest(p.X, p.Y);
+            int Row = hit.RowIndex;
+            int Col = hit.ColumnIndex;
+
+            // Below the last row the files go in after the last file.
+            if (Row < 0 || Col < 0)
+            {
+                Row = 0;
+                Col = 0;
+                for (int r = 0; r < DGV.RowCount; r++)
+                {
+                    for (int c = 0; c < DGV.ColumnCount; c++)
+                    {
+                        if (DGV.Rows[r].Cells[c].ToolTipText.Length > 0)
+                        {
+                            Row = r;
+                            Col = c + 1;
+                        }
+                    }
+                }
+                if (Col >= DGV.ColumnCount)
+                {
+                    Col = 0;
+                    Row = Row + 1;
+                }
+            }
+
+            NewCells(dateien.Length, Row, Col);
+            for (int m = 0; m < dateien.Length; m++)
+            {
+                InsertFile(dateien[m], Row, Col);
+                Col = Col + 1;
+                if (Col >= DGV.ColumnCount)
+                {
+                    Col = 0;
+                    Row = Row + 1;
+                }
+            }
+            PopEmpty();
+        }
+
+        //--------------------------------------------------------------------------
+
+        private void DGV_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            // Remembers a rectangle of the system drag size around the mouse. A drag starts only
+            // once the mouse leaves it.
+            if (e.Button == MouseButtons.Left && e.RowIndex >= 0 && e.ColumnIndex >= 0)
+            {
+                Point p = DGV.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false).Location;
+                Size dragSize = SystemInformation.DragSize;
+                DragBoxFromMouseDown = new Rectangle(new Point(p.X + e.X - dragSize.Width / 2, p.Y + e.Y - dragSize.Height / 2), dragSize);
+            }
+            else
+            {
+                DragBoxFromMouseDown = Rectangle.Empty;
+            }
+        }
+
+        //--------------------------------------------------------------------------
+
+        private void DGV_CellMouseMove(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if ((e.Button & MouseButtons.Left) != MouseButtons.Left || DragBoxFromMouseDown == null
+            || (Rectangle)DragBoxFromMouseDown == Rectangle.Empty || e.RowIndex < 0 || e.ColumnIndex < 0)
+            { return; }
+
+            Point p = DGV.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false).Location;
+            if (((Rectangle)DragBoxFromMouseDown).Contains(p.X + e.X, p.Y + e.Y))
+            { return; }
+
+            // The selected files are dragged as a file list, so the grid, the shredder and the
+            // View and Open buttons all take them.
+            List<string> Dateien = new List<string>();
+            for (int c = 0; c < DGV.SelectedCells.Count; c++)
+            {
+                if (DGV.SelectedCells[c].ToolTipText.Length > 0)
+                { Dateien.Add(DGV.SelectedCells[c].ToolTipText); }
+            }
+            if (Dateien.Count == 0)
+            { return; }
+
+            DGV_is_source = true;
+            DGV.DoDragDrop(new DataObject(DataFormats.FileDrop, Dateien.ToArray()), DragDropEffects.Copy | DragDropEffects.Move);
+        }
+
         //--------------------------------------------------------------------------
 
         private void DGV_QueryContinueDrag(object sender, QueryContinueDragEventArgs e )
@@ -975,13 +1131,13 @@ namespace TeldaTix
                     {
                         if (Directory.Exists(OutputDirectory) == b)
                         {
-                            int posi = Output_File.LastIndexOf(@"\");
+                            int posi = Output_File.LastIndexOf(Path.DirectorySeparatorChar);
                             // Replace swaps every occurrence of the folder text, not only the
                             // leading one, so a folder string repeated later in the name is
                             // replaced too.
                             if (posi > 1) { Output_File = Output_File.Replace(Output_File.Substring(0, posi), OutputDirectory); }
                             else if (posi == 0) { Output_File = OutputDirectory + Output_File; }
-                            else { Output_File = OutputDirectory + @"\" + Output_File; }
+                            else { Output_File = OutputDirectory + Path.DirectorySeparatorChar + Output_File; }
                         }
                     }
 
@@ -1103,12 +1259,12 @@ namespace TeldaTix
             FileNameTmp = Template.Replace("[#]", zahl);
             FileNameTmp = FileNameTmp.Replace("[#]", zahl);
 
-            i = PathFilename.LastIndexOf(@"\");
+            i = PathFilename.LastIndexOf(Path.DirectorySeparatorChar);
             int j = PathFilename.LastIndexOf(@".");
 
             // Rejects a path with no dot after the first character, or whose last dot comes right
-            // after the last backslash. Example: "C:\x\.jpg" has i=4 and j=5, so i >= j-1 and the
-            // result is "".
+            // after the last folder separator. Example: "C:\x\.jpg" has i=4 and j=5, so i >= j-1 and
+            // the result is "".
             if (j < 1 || i >= j - 1) { return ""; }
             else
             { NameTmp = ""; }
@@ -1137,11 +1293,11 @@ namespace TeldaTix
                 //Prüfen, ob noch alles vorhanden
                 if (FileNameTmp.LastIndexOf(".") <= 0) { return ""; }
                 if (FileNameTmp.LastIndexOf(".") >= FileNameTmp.Length - 2) { return ""; }
-                // A source path without a backslash gives an empty folder part and is rejected, so
-                // every target keeps the folder of its source.
+                // A source path without a folder separator gives an empty folder part and is
+                // rejected, so every target keeps the folder of its source.
                 if (NoExtTmp.Length <= 0) { return ""; }
 
-                if (NoExtTmp.Length > 0) { NoExtTmp = NoExtTmp + @"\"; }
+                if (NoExtTmp.Length > 0) { NoExtTmp = NoExtTmp + Path.DirectorySeparatorChar; }
                 FileNameTmp = NoExtTmp + FileNameTmp;
                 NameTmp = FileNameTmp;
             }
@@ -1472,7 +1628,7 @@ namespace TeldaTix
                 //--Prgm
                 try
                 {
-                    System.Diagnostics.Process.Start("\"" + Programm + "\"");
+                    System.Diagnostics.Process.Start(Programm);
                 }
                 catch (Exception ex)
                 {
@@ -1507,7 +1663,7 @@ namespace TeldaTix
                 //--Prgm, falls Datei fehlerhaft war oder nicht definiert
                 try
                 {
-                    System.Diagnostics.Process.Start("\"" + Programm + "\"");
+                    System.Diagnostics.Process.Start(Programm);
                 }
                 catch (Exception ex)
                 {

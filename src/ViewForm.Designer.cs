@@ -428,7 +428,7 @@ namespace TeldaTix
 					i.Dispose();
 				}
 				NummerToolStripLabel.Text = "[" + Convert.ToString(fileNr+1) + "/" + Convert.ToString(files.Count) + "]";
-				NummerToolStripLabel.ToolTipText = files[fileNr].Substring(files[fileNr].LastIndexOf("\\")+1) + "   -   " + files[fileNr].Substring(0,files[fileNr].LastIndexOf("\\")+1);
+				NummerToolStripLabel.ToolTipText = files[fileNr].Substring(files[fileNr].LastIndexOf(System.IO.Path.DirectorySeparatorChar)+1) + "   -   " + files[fileNr].Substring(0,files[fileNr].LastIndexOf(System.IO.Path.DirectorySeparatorChar)+1);
 			}
 			catch ( Exception )
 			{
