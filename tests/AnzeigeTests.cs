@@ -93,7 +93,8 @@ namespace TeldaTix.Tests
                 Klick(v, "PauseToolStripButton_Click");
                 Assert.IsTrue(File.Exists(a) && File.Exists(b));
 
-                string angezeigt = Nummer(v) == "[1/2]" ? ((System.Collections.Generic.List<string>)Feld(v, "files"))[0] : null;
+                Assert.AreEqual("[1/2]", Nummer(v));
+                string angezeigt = ((System.Collections.Generic.List<string>)Feld(v, "files"))[0];
                 Modal(delegate { Klick(v, "DeleteToolStripButton1_Click"); }, delegate(Form frage) { frage.DialogResult = DialogResult.Yes; });
                 Assert.IsFalse(File.Exists(angezeigt));
                 Assert.AreEqual("[1/1]", Nummer(v));
