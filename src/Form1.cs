@@ -500,10 +500,10 @@ namespace TeldaTix
                     return;
                 }
                 
-                // The same path is never placed twice. A duplicate drop is ignored, even though
-                // its thumbnail has already been made.
+                // The same path is never placed twice. A duplicate drop is ignored, and the
+                // thumbnail already made for it is disposed.
                 if ( IstDateiDrin( File ) == true )
-                { }
+                { TN.Dispose(); }
                 else
                 {
                     DGV.Rows[Row].Cells[Col].Value = TN;

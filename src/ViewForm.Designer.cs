@@ -422,7 +422,9 @@ namespace TeldaTix
 			try
 			{
 				i = Image.FromFile(files[fileNr]);
+				Image alt = pictureBox1.Image;
 				pictureBox1.Image = new Bitmap(i, i.Width, i.Height);
+				if ( alt != null) { alt.Dispose(); }
 				if ( i != null)
 				{
 					i.Dispose();
@@ -432,6 +434,7 @@ namespace TeldaTix
 			}
 			catch ( Exception )
 			{
+				if ( i != null) { i.Dispose(); }
 				// File is something we can't handle, delete entry from list and try again with next
 				files.RemoveAt(fileNr);
 				fileNr = fileNr - 1 ;
@@ -503,6 +506,8 @@ namespace TeldaTix
 			System.Drawing.Rectangle rcnew = new System.Drawing.Rectangle(0, 0, 50, 50);
 			rcnew = new System.Drawing.Rectangle(0, 0, btImageNew.Width, btImageNew.Height);
 			gpNew.DrawImage(Image, rcnew, 0, 0, Image.Width, Image.Height, System.Drawing.GraphicsUnit.Pixel, attr);
+			gpNew.Dispose();
+			attr.Dispose();
 			return btImageNew;
 		}
 
@@ -521,8 +526,12 @@ namespace TeldaTix
 			int height = (int)(System.Math.Max(ImageBG.Height,Image.Height) *scale);
 			btImageNew = new Bitmap(width, height, System.Drawing.Imaging.PixelFormat.Format32bppArgb); 
 			gpNew = Graphics.FromImage(btImageNew);
-			System.Drawing.Rectangle rcOld = new System.Drawing.Rectangle((int)((float)(width/2) - (float)ImageBG.Width*scale/2), (int)((float)(height/2) - (float)ImageBG.Height*scale/2), (int)(width*scale), (int)(height*scale));
+			System.Drawing.Rectangle rcOld = new System.Drawing.Rectangle((int)((float)(width/2) - (float)ImageBG.Width*scale/2), (int)((float)(height/2) - (float)ImageBG.Height*scale/2), (int)(ImageBG.Width*scale), (int)(ImageBG.Height*scale));
 			gpNew.DrawImage(ImageBG, rcOld);
+			System.Drawing.Rectangle rcNew = new System.Drawing.Rectangle((int)((float)(width/2) - (float)Image.Width*scale/2), (int)((float)(height/2) - (float)Image.Height*scale/2), (int)(Image.Width*scale), (int)(Image.Height*scale));
+			gpNew.DrawImage(Image, rcNew, 0, 0, Image.Width, Image.Height, System.Drawing.GraphicsUnit.Pixel, attr);
+			gpNew.Dispose();
+			attr.Dispose();
 			return btImageNew;
 		}
 
