@@ -532,8 +532,6 @@ namespace TeldaTix
         {
             // Returns true on the first cell whose path matches exactly. The comparison is
             // case-sensitive.
-            bool b = true;
-
             for (int r = 0; r < DGV.RowCount; r++)
             {
                 for (int c = 0; c < DGV.ColumnCount; c++)
@@ -542,7 +540,7 @@ namespace TeldaTix
                         DGV.Rows[r].Cells[c].ToolTipText.Length > 0 &&
                         DGV.Rows[r].Cells[c].ToolTipText == Filename)
                     {
-                        return b;
+                        return true;
                     }
                 }
             }
@@ -802,12 +800,11 @@ namespace TeldaTix
 
         private void SchredderButton_DragDrop(object sender, DragEventArgs e)
         {
-            bool b = true;
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
                 // Selected cells are cleared only when the drag started in the grid. Files dragged
                 // in from outside are not removed.
-                if (DGV_is_source == b)
+                if (DGV_is_source == true)
                 {
                     // Removing a file only blanks its cell. The file on disk is never touched.
                     for (int c = 0; c < DGV.SelectedCells.Count; c++)
@@ -1015,10 +1012,9 @@ namespace TeldaTix
 
         private void RenameCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            bool b = true;
             // Rename mode keeps files in their own folders, so the target-folder controls are
             // turned off.
-            if(RenameCheckBox.Checked == b)
+            if(RenameCheckBox.Checked == true)
             {
                 OutputDirectoryComboBox.Enabled = false;
                 FolderBrowserButton.Enabled = false;
@@ -1038,8 +1034,6 @@ namespace TeldaTix
         private void DoItButton_Click(object sender, EventArgs e)
         {
             #region //Sammle Dateien ein
-
-            bool b = true;
 
             List<String> Source_File_List = new List<string>();
             String Source_File;
@@ -1129,7 +1123,7 @@ namespace TeldaTix
                     // source folder.
                     if (RenameCheckBox.Checked == false) // Zielverzeichnis vorangestellen
                     {
-                        if (Directory.Exists(OutputDirectory) == b)
+                        if (Directory.Exists(OutputDirectory) == true)
                         {
                             int posi = Output_File.LastIndexOf(Path.DirectorySeparatorChar);
                             // Replace swaps every occurrence of the folder text, not only the
@@ -1353,10 +1347,9 @@ namespace TeldaTix
 
         private void SetHelpText(int id)
         {
-            bool b = true;
             // A help text is shown only while the help window is open. Hovering does nothing
             // otherwise.
-            if (b == hilfefenster.IsHandleCreated && hilfefenster != null)
+            if (hilfefenster.IsHandleCreated == true && hilfefenster != null)
             {
                 if (id == 1)
                 { 
@@ -1607,12 +1600,10 @@ namespace TeldaTix
         //--starten
         private void ProgrammStart(string Programm, string File)
         {
-            bool _exists = true;
-
             // Starts the program with the file only when both exist. Otherwise it tries the file
             // alone, with its shell association, then the program alone. Start failures are
             // ignored.
-            if (Programm.Length > 0 && File.Length > 0 && System.IO.File.Exists(Programm) == _exists && System.IO.File.Exists(File) == _exists)
+            if (Programm.Length > 0 && File.Length > 0 && System.IO.File.Exists(Programm) == true && System.IO.File.Exists(File) == true)
             {
                 //--Prgm + Datei
                 try
@@ -1623,7 +1614,7 @@ namespace TeldaTix
                 {
                 }
             }
-            else if (Programm.Length > 0 && File.Length == 0 && System.IO.File.Exists(Programm) == _exists)
+            else if (Programm.Length > 0 && File.Length == 0 && System.IO.File.Exists(Programm) == true)
             {
                 //--Prgm
                 try
@@ -1635,7 +1626,7 @@ namespace TeldaTix
                 }
 
             }
-            else if (Programm.Length == 0 && File.Length > 0 && System.IO.File.Exists(File) == _exists)
+            else if (Programm.Length == 0 && File.Length > 0 && System.IO.File.Exists(File) == true)
             {
                 //--Datei
                try
@@ -1647,7 +1638,7 @@ namespace TeldaTix
             }
 
             }
-            else if (Programm.Length > 0 && File.Length > 0 && System.IO.File.Exists(File) == _exists)
+            else if (Programm.Length > 0 && File.Length > 0 && System.IO.File.Exists(File) == true)
             {
                 //--Datei, falls Prgm fehlerhaft war oder nicht definiert
                 try
@@ -1658,7 +1649,7 @@ namespace TeldaTix
                 {
                 }
             }
-            else if (Programm.Length > 0 && File.Length > 0 && System.IO.File.Exists(Programm) == _exists)
+            else if (Programm.Length > 0 && File.Length > 0 && System.IO.File.Exists(Programm) == true)
             {
                 //--Prgm, falls Datei fehlerhaft war oder nicht definiert
                 try
@@ -1710,8 +1701,7 @@ namespace TeldaTix
 
         private void ShowEmptyCellsToolStripButton_CheckedChanged(object sender, EventArgs e)
         {
-            bool b = true;
-            if(ShowEmptyCellsToolStripButton.Checked ==b)
+            if(ShowEmptyCellsToolStripButton.Checked == true)
             {
                 this.ShowEmptyCells = true;
             }

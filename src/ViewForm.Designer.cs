@@ -371,7 +371,6 @@ namespace TeldaTix
 
 		private void pictureBox1_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			bool tru = true ;
 			Point p = e.Location;
 			
 			if ( p.Y > pictureBox1.Height - 30)
@@ -380,7 +379,7 @@ namespace TeldaTix
 			}
 			else
 			{
-				if ( AutoHideToolStripButton1.Checked == tru)
+				if ( AutoHideToolStripButton1.Checked == true)
 				{
 					toolStrip1.Visible = false;
 				}
@@ -537,12 +536,11 @@ namespace TeldaTix
 
 		private void DeleteToolStripButton1_Click(object sender, System.EventArgs e)
 		{
-			bool tru = true;
 			string msg = null;
 			string caption = null;
 			Exception ex = null;
 			//Delete not allowed if slide-show is working
-			if ( timer1_is_running == tru) { return;}
+			if ( timer1_is_running == true) { return;}
 			if (files.Count > 0)
 			{
 				msg = "Soll die Datei:  " + Environment.NewLine + files[fileNr] + Environment.NewLine + "endgültig gelöscht werden??? (Achtung: Die Datei landet NICHT im Papierkorb!!!)";
