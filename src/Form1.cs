@@ -289,7 +289,6 @@ namespace TeldaTix
             //--Campute size of thumbs
             
             int NewSize = Thumbsize;   
-            bool TxtThumb = this.TextThumbCheckBox.Checked ;
             
             for (row = 0; row < DGV.RowCount; row++)
             {
@@ -352,7 +351,6 @@ namespace TeldaTix
             //--Create New rows
             int MaxRows = count / DGV.ColumnCount + 1; 
             int NewSize = Thumbsize;
-            bool TxtThumb = this.TextThumbCheckBox.Checked;
             
             // Adds a row first when Row is the last row, so that Row+1 is a valid position for
             // Insert.
@@ -741,10 +739,9 @@ namespace TeldaTix
 
         private void ThumbSizeUpDown_ValueChanged(object sender, EventArgs e)
         {
-            Decimal a = ThumbSizeUpDown.Value;
             // The control allows 25..400 in steps of 25. A new size only redraws the layout and
             // does not reload images.
-            Thumbsize = Convert.ToInt32(a);
+            Thumbsize = Convert.ToInt32(ThumbSizeUpDown.Value);
             NewLayout(false);
 
         }
@@ -1180,7 +1177,7 @@ namespace TeldaTix
                 mf.ShowDialog();
                 mf = null;
 
-                System.IDisposable disposableRenamer = (object)myRenamer as System.IDisposable;
+                System.IDisposable disposableRenamer = myRenamer as System.IDisposable;
                 if (disposableRenamer != null)
                 {
                     disposableRenamer.Dispose();
@@ -1233,25 +1230,16 @@ namespace TeldaTix
         
         private string FileNameFromTemplate(string PathFilename, string Template, int num, int numlen)
         {     
-            string FileNameTmp = null;
+            string FileNameTmp;
             int i;
-            string Original, NameTmp, NoExtTmp, Extension, OrgExtension;
+            string NameTmp, NoExtTmp, Extension, OrgExtension;
 
-            String zahl = null;
-            FileNameTmp = null;
-            NameTmp = null;
-            Extension = null;
-            OrgExtension = null;
-            NoExtTmp = null;
-
-            i = numlen;
             // Pads the counter to numlen digits. The format yields spaces, which are then turned
             // into zeros. Example: num=7, numlen=3 gives "  7" and then "007".
-            zahl = string.Format("{0," + i + ":d}", num);
+            String zahl = string.Format("{0," + numlen + ":d}", num);
             zahl = zahl.Replace(" ", "0");
 
             FileNameTmp = Template.Replace("[#]", zahl);
-            FileNameTmp = FileNameTmp.Replace("[#]", zahl);
 
             i = PathFilename.LastIndexOf(Path.DirectorySeparatorChar);
             int j = PathFilename.LastIndexOf(@".");
@@ -1669,32 +1657,18 @@ namespace TeldaTix
         {
             if (LichtToolStripButton.Checked == false)
             {
-                Color b = Color.Black;
-                DGV.DefaultCellStyle.BackColor = b;
-                
-                Color i = Color.FromArgb(255,50,50,50);
-                DGV.DefaultCellStyle.SelectionBackColor = i;
-                
-                Color gr = Color.FromArgb(255,66,66,66);
-                DGV.GridColor = gr;
-
-                Color h = Color.Black;
-                DGV.BackgroundColor = h;
+                DGV.DefaultCellStyle.BackColor = Color.Black;
+                DGV.DefaultCellStyle.SelectionBackColor = Color.FromArgb(255,50,50,50);
+                DGV.GridColor = Color.FromArgb(255,66,66,66);
+                DGV.BackgroundColor = Color.Black;
                 
             }
             else
             {
-                Color w = Color.White;
-                DGV.DefaultCellStyle.BackColor = w;
-                
-                Color si = Color.FromArgb(255,230,230,230);
-                DGV.DefaultCellStyle.SelectionBackColor = si;
-                
-                Color g = Color.FromArgb(255,204,204,204);
-                DGV.GridColor = g;
-                
-                Color h = SystemColors.Control;
-                DGV.BackgroundColor = h;
+                DGV.DefaultCellStyle.BackColor = Color.White;
+                DGV.DefaultCellStyle.SelectionBackColor = Color.FromArgb(255,230,230,230);
+                DGV.GridColor = Color.FromArgb(255,204,204,204);
+                DGV.BackgroundColor = SystemColors.Control;
                 
             }
         }
@@ -1737,11 +1711,6 @@ namespace TeldaTix
           
             mform = new MeldForm();
             mform.Location = this.Location;
-            Size mfsize = mform.Size;
-            mfsize.Width = 600;
-            Size myhight = mform.Size;
-            myhight.Height = 550;
-
             mform.SetDesktopBounds(this.Location.X,this.Location.Y,600,this.Height);
             mform.Meldung.WordWrap = false;
             mform.SetLabels("Status", "Bildliste", AnzeigeString);
@@ -1755,11 +1724,9 @@ namespace TeldaTix
         {
             int j;
             ImageCodecInfo ret = null;
-            ImageCodecInfo[] codecs = null;
 
-            ret = null;
             // Searches the decoder list by format GUID and returns null when none is found.
-            codecs = ImageCodecInfo.GetImageDecoders();
+            ImageCodecInfo[] codecs = ImageCodecInfo.GetImageDecoders();
 
             for (j = 0; j < codecs.Length; j++)
             {
@@ -1776,18 +1743,10 @@ namespace TeldaTix
 
         private void BitmapToJpegFile(Bitmap Bmp, string DestFile, int Qualitaet)
         {
-            ImageCodecInfo jpgEncoder = null;
-            System.Drawing.Imaging.Encoder myEncoder = null;
-            EncoderParameters myEncoderParameters = null;
-            EncoderParameter myEncoderParameter = null;
+            ImageCodecInfo jpgEncoder = GetEncoder(ImageFormat.Jpeg);
 
-            jpgEncoder = GetEncoder(ImageFormat.Jpeg);
-
-            myEncoder = System.Drawing.Imaging.Encoder.Quality;
-
-            myEncoderParameters = new EncoderParameters(1);
-            myEncoderParameter = new EncoderParameter(myEncoder, (long)Qualitaet);
-            myEncoderParameters.Param[0] = myEncoderParameter;
+            EncoderParameters myEncoderParameters = new EncoderParameters(1);
+            myEncoderParameters.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)Qualitaet);
             // Quality is passed as a long value. Other value types are not accepted for this
             // encoder parameter.
             Bmp.Save(DestFile, jpgEncoder, myEncoderParameters);
@@ -1808,7 +1767,7 @@ namespace TeldaTix
                 string File = null;
                 String BildInfo = null;
                 System.IO.FileInfo finfo = null;
-                System.Drawing.Image img = null; ;
+                System.Drawing.Image img = null;
 
                 FileInfo = "";
                 BildInfo = "";
@@ -1843,20 +1802,11 @@ namespace TeldaTix
 
                 if (img != null)
                 {
-                    System.IDisposable disposable1 = img as System.IDisposable;
-                    if (disposable1 != null)
-                    {
-                        disposable1.Dispose();
-                    }
+                    img.Dispose();
                 }
 
                 mform = new MeldForm();
                 mform.Location = this.Location;
-                Size mfsize = mform.Size;
-                mfsize.Width = 600;
-                Size myhight = mform.Size;
-                myhight.Height = 550;
-
                 mform.SetDesktopBounds(this.Location.X,this.Location.Y,600,this.Height);
                 mform.Meldung.WordWrap = false;
                 mform.SetLabels("Dateiinfo", Path.GetFileName(File) + Environment.NewLine + Path.GetDirectoryName(File), FileInfo + BildInfo);
@@ -1919,12 +1869,6 @@ namespace TeldaTix
                 //Keine Datei zum Ansehen
                 MeldForm mform = new MeldForm();
                 mform.Location = this.Location;
-                Size mfsize = mform.Size;
-                mfsize.Width = 300;
-
-                Size myhight = mform.Size;
-                myhight.Height = 200;
-
                 mform.SetLabels("Anzeige nicht möglich", "Keine Dateien vorhanden!",
                    "Bitte öffnen Sie den Windows-Explorer um Bilddateien über 'Drag and Drop' auf die Oberfläche zu ziehen."
                    + System.Environment.NewLine +
@@ -1950,9 +1894,7 @@ namespace TeldaTix
                 {
                     if (this.components != null)
                     {
-                        System.IDisposable disposable2;
-
-                        if ((disposable2 = (this.components as System.IDisposable)) != null) { disposable2.Dispose(); }  
+                        this.components.Dispose();
                     }
                 }
                 finally { base.Dispose(true); }

@@ -68,7 +68,6 @@ namespace TeldaTix
 		#region Windows Form Designer generated code
         private void InitializeComponent()
         {
-            System.Windows.Forms.ToolStripItem[] toolItems = { };
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ViewForm));
             this.components = new System.ComponentModel.Container();
             this.toolStripContainer1 = new System.Windows.Forms.ToolStripContainer();
@@ -138,8 +137,7 @@ namespace TeldaTix
             this.toolStrip1.BackColor = System.Drawing.Color.Black;
             this.toolStrip1.Dock = System.Windows.Forms.DockStyle.None;
             this.toolStrip1.GripMargin = new System.Windows.Forms.Padding(5);
-            toolItems = new System.Windows.Forms.ToolStripItem[] { this.AutoHideToolStripButton1, this.toolStripSeparator1, this.StopToolStripButton, this.PauseToolStripButton, this.PlayToolStripButton, this.toolStripSeparator4, this.ZeitMinusToolStripButton2, this.ZeitToolStripLabel, this.ZeitPlusToolStripButton1, this.toolStripSeparator2, this.RueckToolStripButton, this.VorwaertsToolStripButton, this.toolStripSeparator3, this.NummerToolStripLabel, this.DeleteToolStripButton1, this.toolStripSeparator5, this.toolStripSeparator6, this.WindowToolStripButton, this.MaximizeToolStripButton, this.CloseToolStripButton };
-            this.toolStrip1.Items.AddRange(toolItems);
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.AutoHideToolStripButton1, this.toolStripSeparator1, this.StopToolStripButton, this.PauseToolStripButton, this.PlayToolStripButton, this.toolStripSeparator4, this.ZeitMinusToolStripButton2, this.ZeitToolStripLabel, this.ZeitPlusToolStripButton1, this.toolStripSeparator2, this.RueckToolStripButton, this.VorwaertsToolStripButton, this.toolStripSeparator3, this.NummerToolStripLabel, this.DeleteToolStripButton1, this.toolStripSeparator5, this.toolStripSeparator6, this.WindowToolStripButton, this.MaximizeToolStripButton, this.CloseToolStripButton });
             this.toolStrip1.Location = new System.Drawing.Point(3, 0);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new System.Drawing.Size(394, 25);
@@ -490,11 +488,9 @@ namespace TeldaTix
 
 		public System.Drawing.Image SetImageAlpha(System.Drawing.Image Image, float Alpha)
 		{
-			System.Drawing.Imaging.ColorMatrix matrix = null;
-			System.Drawing.Imaging.ImageAttributes attr = null;
+			System.Drawing.Imaging.ColorMatrix matrix = new System.Drawing.Imaging.ColorMatrix();
+			System.Drawing.Imaging.ImageAttributes attr = new System.Drawing.Imaging.ImageAttributes();
 			Bitmap btImageNew = null;
-			matrix = new System.Drawing.Imaging.ColorMatrix();
-			attr = new System.Drawing.Imaging.ImageAttributes();
 
 			Graphics gpNew = null;
 			matrix.Matrix33 = Alpha;
@@ -502,8 +498,7 @@ namespace TeldaTix
 			btImageNew = new Bitmap(Image.Width, Image.Height, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
 			btImageNew.SetResolution(Image.HorizontalResolution,Image.VerticalResolution);
 			gpNew = Graphics.FromImage(btImageNew);
-			System.Drawing.Rectangle rcnew = new System.Drawing.Rectangle(0, 0, 50, 50);
-			rcnew = new System.Drawing.Rectangle(0, 0, btImageNew.Width, btImageNew.Height);
+			System.Drawing.Rectangle rcnew = new System.Drawing.Rectangle(0, 0, btImageNew.Width, btImageNew.Height);
 			gpNew.DrawImage(Image, rcnew, 0, 0, Image.Width, Image.Height, System.Drawing.GraphicsUnit.Pixel, attr);
 			gpNew.Dispose();
 			attr.Dispose();
@@ -512,11 +507,9 @@ namespace TeldaTix
 
 		public System.Drawing.Image MixImageAlpha(System.Drawing.Image ImageBG, System.Drawing.Image Image, float Alpha)
 		{
-			System.Drawing.Imaging.ColorMatrix matrix = null;
-			System.Drawing.Imaging.ImageAttributes attr = null;
+			System.Drawing.Imaging.ColorMatrix matrix = new System.Drawing.Imaging.ColorMatrix();
+			System.Drawing.Imaging.ImageAttributes attr = new System.Drawing.Imaging.ImageAttributes();
 			Bitmap btImageNew = null;
-			matrix = new System.Drawing.Imaging.ColorMatrix();
-			attr = new System.Drawing.Imaging.ImageAttributes();
 			Graphics gpNew = null;
 			matrix.Matrix33 = Alpha;
 			attr.SetColorMatrix(matrix, System.Drawing.Imaging.ColorMatrixFlag.Default, System.Drawing.Imaging.ColorAdjustType.Bitmap);
@@ -538,7 +531,6 @@ namespace TeldaTix
 		{
 			string msg = null;
 			string caption = null;
-			Exception ex = null;
 			//Delete not allowed if slide-show is working
 			if ( timer1_is_running == true) { return;}
 			if (files.Count > 0)
@@ -560,10 +552,9 @@ namespace TeldaTix
 					}
 					catch (Exception exc)
 					{
-						ex = exc;
 						buttons = MessageBoxButtons.OK;
 						caption = "Löschen fehlgeschlagen";
-						msg = "Die Datei:  " + files[fileNr] + "  wurde nicht gelöscht!" + Environment.NewLine + ex.GetType().Name + " : " + ex.Message;
+						msg = "Die Datei:  " + files[fileNr] + "  wurde nicht gelöscht!" + Environment.NewLine + exc.GetType().Name + " : " + exc.Message;
 						MessageBox.Show(msg, caption, buttons, MessageBoxIcon.Hand);
 					}
 				}
