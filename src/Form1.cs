@@ -33,7 +33,7 @@ namespace TeldaTix
 
         Image SchredderAuf;
         Image SchredderZu;
-        System.ValueType DragBoxFromMouseDown; // Struct with information about the drag-and-drop operation
+        Rectangle DragBoxFromMouseDown; // Where the mouse must leave before a drag starts
         int Thumbsize;
         bool ShowEmptyCells;
         string OutputDirectory;
@@ -685,12 +685,12 @@ namespace TeldaTix
 
         private void DGV_CellMouseMove(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if ((e.Button & MouseButtons.Left) != MouseButtons.Left || DragBoxFromMouseDown == null
-            || (Rectangle)DragBoxFromMouseDown == Rectangle.Empty || e.RowIndex < 0 || e.ColumnIndex < 0)
+            if ((e.Button & MouseButtons.Left) != MouseButtons.Left
+            || DragBoxFromMouseDown == Rectangle.Empty || e.RowIndex < 0 || e.ColumnIndex < 0)
             { return; }
 
             Point p = DGV.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false).Location;
-            if (((Rectangle)DragBoxFromMouseDown).Contains(p.X + e.X, p.Y + e.Y))
+            if (DragBoxFromMouseDown.Contains(p.X + e.X, p.Y + e.Y))
             { return; }
 
             // The selected files are dragged as a file list, so the grid, the shredder and the
