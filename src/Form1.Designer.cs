@@ -906,7 +906,7 @@ namespace TeldaTix
             this.InfoToolStripButton.Size = new System.Drawing.Size(23, 22);
             this.InfoToolStripButton.Text = "toolStripButton2";
             this.InfoToolStripButton.ToolTipText = "Info Über ...";
-            this.InfoToolStripButton.Click += new System.EventHandler(this.toolStripButton2_Click);
+            this.InfoToolStripButton.Click += new System.EventHandler(this.InfoToolStripButton_Click);
             // 
             // toolTip1
             // 

@@ -141,31 +141,31 @@ namespace TeldaTix
             ViewApp = "";
             EditApp = "";
             ImgPath = "";
-            string[] pfad;
+            string[] Zeilen;
             
             try
             {
-                pfad = System.IO.File.ReadAllLines(GetConfigFileAndCreateIfNotExists());
+                Zeilen = System.IO.File.ReadAllLines(GetConfigFileAndCreateIfNotExists());
 
-                for (int i = 0; i < pfad.Length; i++)
+                for (int i = 0; i < Zeilen.Length; i++)
                 {//durchlaufe Parameter
 
                     // A line is matched by its key anywhere in the line. Every occurrence of the
                     // key is removed, then surrounding spaces and quotes are trimmed. When a key
                     // appears more than once, the last one wins.
-                    if (pfad[i].LastIndexOf("viewapp=") >= 0)
+                    if (Zeilen[i].LastIndexOf("viewapp=") >= 0)
                     {// finde und entferne "viewapp=" 
-                        ViewApp = pfad[i].Replace("viewapp=", "");
+                        ViewApp = Zeilen[i].Replace("viewapp=", "");
                         ViewApp = ViewApp.Trim(' ', '\x0022');
                     }
-                    else if (pfad[i].LastIndexOf("editapp=") >= 0)
+                    else if (Zeilen[i].LastIndexOf("editapp=") >= 0)
                     {// finde und entferne "editapp=" 
-                        EditApp = pfad[i].Replace("editapp=", "");
+                        EditApp = Zeilen[i].Replace("editapp=", "");
                         EditApp = EditApp.Trim(' ', '\x0022');
                     }
-                    else if (pfad[i].LastIndexOf("imgpath=") >= 0)
+                    else if (Zeilen[i].LastIndexOf("imgpath=") >= 0)
                     {// finde und entferne "imgpath=" 
-                        ImgPath = pfad[i].Replace("imgpath=", "");
+                        ImgPath = Zeilen[i].Replace("imgpath=", "");
                         ImgPath = ImgPath.Trim(' ', '\x0022');
                     }
                 }
@@ -966,11 +966,11 @@ namespace TeldaTix
                 else if (ViewApp.ToLower().IndexOf("intern") >= 0 && dateien.Length > 0)
                 {
                   
-                        List<String> Dateien_Lsite = new List<string>();
+                        List<String> Dateien_Liste = new List<string>();
                         for (int m = 0; m < dateien.Length; m++)
-                        { Dateien_Lsite.Add(dateien[m]); }
+                        { Dateien_Liste.Add(dateien[m]); }
                         ViewForm vf = new ViewForm();
-                        vf.SetFileCollection(Dateien_Lsite, 0);
+                        vf.SetFileCollection(Dateien_Liste, 0);
                         vf.ShowDialog();
                         vf = null;
                         
@@ -1088,19 +1088,19 @@ namespace TeldaTix
 
                 String[] File_List_Target = new String[Source_File_List.Count];
 
-                int io = Convert.ToInt32(StartIndex.Value);
-                int is_ = Convert.ToInt32(Increment.Value);
+                int number = Convert.ToInt32(StartIndex.Value);
+                int step = Convert.ToInt32(Increment.Value);
 
                 // The digit count comes from one step past the last number used. Example: start 1,
                 // step 1, 99 files gives 100, so 3 digits and names 001..099. The last number
                 // actually used is start + (count-1)*step, so this width can be one digit wider
                 // than needed but is never too narrow.
-                int maxlen = io + (Source_File_List.Count * is_);
+                int maxlen = number + (Source_File_List.Count * step);
                 maxlen = Convert.ToString(maxlen).Length;
 
                 for (int i = 0; i < Source_File_List.Count; i++)
                 {
-                    String Output_File = FileNameFromTemplate(File_List[i], TemplateTextBox.Text, io, maxlen);
+                    String Output_File = FileNameFromTemplate(File_List[i], TemplateTextBox.Text, number, maxlen);
 
                     // FileNameFromTemplate returns "" on any rejection, so a length of 3 or less
                     // means the name could not be built. One bad file stops the whole batch before
@@ -1143,7 +1143,7 @@ namespace TeldaTix
                         return;
                     }
                     File_List_Target[i] = Output_File;
-                    io = io + is_;
+                    number = number + step;
                 }
 
                 #endregion
@@ -1153,7 +1153,7 @@ namespace TeldaTix
                 Renamer myRenamer = new Renamer();
                 // The two arrays are parallel. File_List[i] goes to File_List_Target[i], and their
                 // order is grid order, left to right and top to bottom.
-                string r = myRenamer.Rename(File_List, File_List_Target, RenameCheckBox.Checked);
+                string report = myRenamer.Rename(File_List, File_List_Target, RenameCheckBox.Checked);
 
                 #endregion
 
@@ -1163,7 +1163,7 @@ namespace TeldaTix
 
                 // Success is judged only by whether the report text returned by Rename contains
                 // "errors=0".
-                if (r.IndexOf("errors=0") == -1)
+                if (report.IndexOf("errors=0") == -1)
                 {
                     ErgebnisStatus = "Es sind Fehler bei der Bearbeitung aufgetreten!";
                 }
@@ -1173,7 +1173,7 @@ namespace TeldaTix
                 }
 
                 MeldForm mf = new MeldForm();
-                mf.SetLabels("Status", ErgebnisStatus, r);
+                mf.SetLabels("Status", ErgebnisStatus, report);
                 mf.ShowDialog();
                 mf = null;
 
@@ -1232,7 +1232,7 @@ namespace TeldaTix
         {     
             string FileNameTmp;
             int i;
-            string NameTmp, NoExtTmp, Extension, OrgExtension;
+            string NameTmp, FolderTmp, Extension, OrgName;
 
             // Pads the counter to numlen digits. The format yields spaces, which are then turned
             // into zeros. Example: num=7, numlen=3 gives "  7" and then "007".
@@ -1251,12 +1251,12 @@ namespace TeldaTix
             else
             { NameTmp = ""; }
             {
-                if (i < 0) { NoExtTmp = ""; }
-                else { NoExtTmp = PathFilename.Substring(0, i); }
+                if (i < 0) { FolderTmp = ""; }
+                else { FolderTmp = PathFilename.Substring(0, i); }
 
-                // Despite the name, this is the file name without its extension. For
-                // "C:\x\foto.JPG" it gives "foto", and Extension gives "JPG".
-                OrgExtension = PathFilename.Substring(i + 1, j - i - 1);
+                // The file name without its extension. For "C:\x\foto.JPG" it gives "foto", and
+                // Extension gives "JPG".
+                OrgName = PathFilename.Substring(i + 1, j - i - 1);
                 Extension = PathFilename.Substring(j + 1);
 
                 // One-letter extensions are rejected as well as empty ones, so "a.b" yields "" and
@@ -1267,20 +1267,20 @@ namespace TeldaTix
                 FileNameTmp = FileNameTmp.Replace("[EX]", Extension.ToUpper() );
                 FileNameTmp = FileNameTmp.Replace("[Ex]", Extension );
                 FileNameTmp = FileNameTmp.Replace("[eX]", Extension );
-                FileNameTmp = FileNameTmp.Replace("[na]", OrgExtension.ToLower() );
-                FileNameTmp = FileNameTmp.Replace("[NA]", OrgExtension.ToUpper() );
-                FileNameTmp = FileNameTmp.Replace("[Na]", OrgExtension );
-                FileNameTmp = FileNameTmp.Replace("[nA]", OrgExtension );
+                FileNameTmp = FileNameTmp.Replace("[na]", OrgName.ToLower() );
+                FileNameTmp = FileNameTmp.Replace("[NA]", OrgName.ToUpper() );
+                FileNameTmp = FileNameTmp.Replace("[Na]", OrgName );
+                FileNameTmp = FileNameTmp.Replace("[nA]", OrgName );
 
                 //Prüfen, ob noch alles vorhanden
                 if (FileNameTmp.LastIndexOf(".") <= 0) { return ""; }
                 if (FileNameTmp.LastIndexOf(".") >= FileNameTmp.Length - 2) { return ""; }
                 // A source path without a folder separator gives an empty folder part and is
                 // rejected, so every target keeps the folder of its source.
-                if (NoExtTmp.Length <= 0) { return ""; }
+                if (FolderTmp.Length <= 0) { return ""; }
 
-                if (NoExtTmp.Length > 0) { NoExtTmp = NoExtTmp + Path.DirectorySeparatorChar; }
-                FileNameTmp = NoExtTmp + FileNameTmp;
+                if (FolderTmp.Length > 0) { FolderTmp = FolderTmp + Path.DirectorySeparatorChar; }
+                FileNameTmp = FolderTmp + FileNameTmp;
                 NameTmp = FileNameTmp;
             }
             return NameTmp;
@@ -1288,7 +1288,7 @@ namespace TeldaTix
   
         //--------------------------------------------------------------------------
 
-        private void toolStripButton2_Click(object sender, EventArgs e)
+        private void InfoToolStripButton_Click(object sender, EventArgs e)
         {
             About myAbout = new About();
             myAbout.SetLabels(Programmname, Versioninfo, Lizenz);
@@ -1299,23 +1299,23 @@ namespace TeldaTix
 
         private void hilfeToolStripButton_Click(object sender, EventArgs e)
         {
-            int x = 300; //Breite des Hilfefenster
-            int y; //X Position des Hilfefenster
-            int z = 0; //Y Position des Hilfefenster
+            int Breite = 300; //Breite des Hilfefenster
+            int Links; //X Position des Hilfefenster
+            int Oben = 0; //Y Position des Hilfefenster
 
             // Puts help to the left of the form, 300 pixels wide. When there is no room, it goes
             // at x=0 and is as wide as the space left, but at least 200.
-            if(Location.X > x)
+            if(Location.X > Breite)
             {
-                y = Location.X - x;
-                z = Location.Y;
+                Links = Location.X - Breite;
+                Oben = Location.Y;
             }
             else 
             {
-                y = 0;
-                x = Location.X;
-                if(x<200)
-                { x = 200;}
+                Links = 0;
+                Breite = Location.X;
+                if(Breite<200)
+                { Breite = 200;}
             }
             
             // The help window is made again once its handle is gone, which happens after the user
@@ -1325,7 +1325,7 @@ namespace TeldaTix
                 hilfefenster = null;
                 hilfefenster = new MeldForm(); 
             }
-            hilfefenster.SetDesktopBounds(y,z,x,this.Height);
+            hilfefenster.SetDesktopBounds(Links,Oben,Breite,this.Height);
             hilfefenster.Show();
             SetHelpText(0);
             hilfefenster.BringToFront();

@@ -30,7 +30,7 @@ namespace TeldaTix.Tests
         public void InfoZeigtNameVersionUndLizenz()
         {
             string text = null;
-            Modal(delegate { Klick(F, "toolStripButton2_Click"); }, delegate(Form f)
+            Modal(delegate { Klick(F, "InfoToolStripButton_Click"); }, delegate(Form f)
             {
                 text = ((Label)Feld(f, "NameLabel")).Text + "|" + ((Label)Feld(f, "VersionLabel")).Text + "|" + ((Label)Feld(f, "LizenzLabel")).Text;
             });
