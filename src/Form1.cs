@@ -125,7 +125,7 @@ namespace TeldaTix
                         "imgpath=" + Environment.NewLine +
                         "viewapp= intern" + Environment.NewLine + //Programm
                         "editapp=" + Environment.NewLine,
-                        System.Text.Encoding.GetEncoding(65001)); //UTF-8
+                        System.Text.Encoding.UTF8);
                 }
             }
             catch (Exception ex)
@@ -156,17 +156,17 @@ namespace TeldaTix
                     if (Zeilen[i].LastIndexOf("viewapp=") >= 0)
                     {// finde und entferne "viewapp=" 
                         ViewApp = Zeilen[i].Replace("viewapp=", "");
-                        ViewApp = ViewApp.Trim(' ', '\x0022');
+                        ViewApp = ViewApp.Trim(' ', '"');
                     }
                     else if (Zeilen[i].LastIndexOf("editapp=") >= 0)
                     {// finde und entferne "editapp=" 
                         EditApp = Zeilen[i].Replace("editapp=", "");
-                        EditApp = EditApp.Trim(' ', '\x0022');
+                        EditApp = EditApp.Trim(' ', '"');
                     }
                     else if (Zeilen[i].LastIndexOf("imgpath=") >= 0)
                     {// finde und entferne "imgpath=" 
                         ImgPath = Zeilen[i].Replace("imgpath=", "");
-                        ImgPath = ImgPath.Trim(' ', '\x0022');
+                        ImgPath = ImgPath.Trim(' ', '"');
                     }
                 }
             }
