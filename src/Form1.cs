@@ -1,17 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
-using System.Text;
 using System.IO;
 using System.Windows.Forms;
-using System.Diagnostics;
-using System.Media;
-using System.Runtime.InteropServices;
-using System.Xml.XPath;
-using System.Security.Permissions;
-using System.Resources;
 
 namespace TeldaTix
 {
